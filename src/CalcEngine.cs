@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Syncfusion.OfficeChart.Implementation.XmlSerialization;
-using Syncfusion.OfficeChart.Implementation;
 using System.Collections;
 
 namespace Syncfusion.OfficeChart.Calculate
@@ -11,7 +9,29 @@ namespace Syncfusion.OfficeChart.Calculate
     /// </summary>
     internal partial class CalcEngine : IDisposable
     {
+        #region Fields
+
+        /// <summary>
+        /// Quote mark that wraps a string in a formula
+        /// </summary>
+        private const string TIC = "\"";
+
+        /// <summary>
+        /// Error values of a formula
+        /// </summary>
+        private ArrayList ErrorStrings = new ArrayList { "#N/A", "#VALUE!", "#REF!", "#DIV/0!", "#NUM!", "#NAME?", "#NULL!" };
+
+        #endregion
+
         #region Methods
+
+        /// <summary>
+        /// Releases what the engine holds
+        /// </summary>
+        public void Dispose()
+        {
+            ErrorStrings = null;
+        }
 
         /// <summary>
         /// Checks the string is error string

@@ -36,16 +36,16 @@ namespace Syncfusion.OfficeChart.Calculate
         /// <summary>
         /// Checks the string is error string
         /// </summary>
-        private bool IsErrorString(string s1, ref Stack<object> _stack, ref int i)
+        private bool IsErrorString(string token, ref Stack<object> stack, ref int i)
         {
-            s1 = s1.Replace(TIC, string.Empty);
+            token = token.Replace(TIC, string.Empty);
             // A lone "#" or an empty string fails the length and first-character test before the
             // lookup, so the lookup only ever runs on text that starts with "#".
-            if (s1.Length > 0 && s1[0] == '#' && ErrorStrings.IndexOf(s1) > -1)
+            if (token.Length > 0 && token[0] == '#' && ErrorStrings.IndexOf(token) > -1)
             {
                 // The stack is cleared so the error alone remains as the result.
-                _stack.Clear();
-                _stack.Push(s1);
+                stack.Clear();
+                stack.Push(token);
                 // Advances the caller's position past the error token.
                 i++;
                 return true;
